@@ -133,7 +133,7 @@ internal class FillerState
     public void Step02()
     {
         amount2 = amount1 - amount6;
-        text2 = string.Format(text2, (object)text1);
+        text2 = string.Format(text2, text1);
         value4 = value1;
         value3 = value1;
         amount2 = amount3 * amount3;
@@ -175,14 +175,14 @@ internal class FillerState
 
     public void Step04()
     {
-        text4 = string.Format(text3, (object)text1);
+        text4 = string.Format(text3, text1);
         count2 = Number14;
         Number16 = Number14;
         value5 = value6 / value1;
         amount4 = amount5;
         amount1 = amount5;
         amount6 = Amount3 / Amount3;
-        text1 = string.Format(text4, (object)text3);
+        text1 = string.Format(text4, text3);
         text2 = text1 + text3;
         Number5 = Number15 - count4;
         for (int a = 0; a < Number2; a++)
@@ -190,13 +190,13 @@ internal class FillerState
             count1++;
             Number6 += count1;
         }
-        text3 = string.Format(text2, (object)text3);
+        text3 = string.Format(text2, text3);
     }
 
     public void Step05()
     {
         amount4 = amount2 * Amount3;
-        text2 = string.Format(Text2, (object)text4);
+        text2 = string.Format(Text2, text4);
         flag7 = flag2 && Flag8;
         if (flag8 && flag9)
         {
@@ -209,7 +209,7 @@ internal class FillerState
         text1 = Text2 + text2;
         text2 = Text2;
         text4 = Text2;
-        Text2 = string.Format(text2, (object)text3);
+        Text2 = string.Format(text2, text3);
         amount4 = Amount3 / amount1;
     }
 
@@ -264,7 +264,7 @@ internal class FillerState
         amount6 = 8132f;
         amount2 = 4704f;
         amount2 = 1321f;
-        text3 = string.Format(text1, (object)text3);
+        text3 = string.Format(text1, text3);
         amount1 = 3440f;
         amount6 = 4170f;
         amount1 = 7568f;
@@ -348,7 +348,7 @@ internal class FillerState
         amount5 = 5742f;
         amount1 = 7142f;
         amount5 = 1162f;
-        text1 = string.Format(text2, (object)text1);
+        text1 = string.Format(text2, text1);
         text2 = text4 + text2;
         text3 = text1;
         value4 = Value1 - value6;
@@ -454,7 +454,7 @@ internal class FillerState
         Number20 = 80900;
         Number9 = 79020;
         Number10 = 73584;
-        text1 = string.Format(text3, (object)Text2);
+        text1 = string.Format(text3, Text2);
         value5 = value2 / value2;
         flag4 = flag4 || flag9;
         amount3 = amount5 - amount3;
@@ -553,7 +553,7 @@ internal class FillerState
         Flag8 = flag10 || flag10;
         value6 = Value1 + Value4;
         Number11 = Number4 - Number15;
-        text1 = string.Format(text4, (object)Text2);
+        text1 = string.Format(text4, Text2);
         if (flag9)
         {
             flag8 = !flag8;
@@ -567,12 +567,12 @@ internal class FillerState
         {
             flag3 = !flag3;
         }
-        Text2 = string.Format(text3, (object)Text2);
+        Text2 = string.Format(text3, Text2);
         text4 = Text2;
         text1 = Text2;
         text2 = text1;
         Text2 = text1;
-        Text2 = string.Format(text1, (object)text3);
+        Text2 = string.Format(text1, text3);
         text3 = Text2 + text1;
         value5 = Value1 / value2;
         flag5 = flag9 && flag8;
@@ -616,7 +616,7 @@ internal class FillerState
             Number6++;
             Number18 += Number6;
         }
-        text3 = string.Format(text1, (object)text2);
+        text3 = string.Format(text1, text2);
         Number18 = Number12 - Number23;
         for (int b = 0; b < Number1; b++)
         {
@@ -634,7 +634,7 @@ internal class FillerState
         value6 = value3 + value1;
         text1 = text3 + text4;
         Number10 = Number18 * Number17;
-        text2 = string.Format(text2, (object)text2);
+        text2 = string.Format(text2, text2);
         text2 = text4;
         text3 = text4;
         value1 = value6 - value5;
@@ -721,7 +721,7 @@ internal class FillerState
     {
         text1 = text2;
         text4 = text2;
-        Text2 = string.Format(text1, (object)text1);
+        Text2 = string.Format(text1, text1);
         amount2 = amount3;
         amount1 = amount3;
         value5 = value4;
@@ -751,7 +751,7 @@ internal class FillerState
         }
         amount4 = amount3;
         amount5 = amount3;
-        Text2 = string.Format(Text2, (object)text4);
+        Text2 = string.Format(Text2, text4);
         flag8 = flag9 && Flag8;
         flag9 = flag10 || flag4;
         if (Flag8 || flag9)
